@@ -1,0 +1,9 @@
+using System;
+
+namespace RalveLia.Framework
+{
+    public class ProxyMethodInvokeFinishedArgs : EventArgs
+    {
+        public ProxyMethodResult Result { get; set; }
+    }
+}
