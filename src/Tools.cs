@@ -14,14 +14,14 @@ namespace RalveLia.Framework
                 type.BaseType.Equals(typeof(System.Data.DataSet))))
                 return true;
 
-            // typeof(int).Namespace is "System", and Contains matches any namespace holding that
-            // text, such as System.Data.
-            return type.Namespace.Contains(typeof(int).Namespace);
+            // typeof(int).Namespace is "System": it and namespaces under it, such as System.Data,
+            // match; the global namespace (null) does not.
+            return (type.Namespace + ".").StartsWith(typeof(int).Namespace + ".");
         }
         public static bool IsSystemType(string typeName)
         {
-            // Applies the same substring test to a type name string.
-            return typeName.Contains(typeof(int).Namespace);
+            // Applies the same prefix test to a full type name.
+            return typeName.StartsWith(typeof(int).Namespace + ".");
         }
 
         public static bool IsEnumType(Type type)

@@ -28,6 +28,7 @@ public class Tests
         Assert.True(Tools.IsSystemType(typeof(int)));
         Assert.True(Tools.IsSystemType(typeof(Table)));
         Assert.False(Tools.IsSystemType(typeof(Tools)));
+        Assert.False(Tools.IsSystemType(typeof(Tests)));
         Assert.True(Tools.IsSystemType("System.String"));
         Assert.True(Tools.IsEnumType(typeof(DayOfWeek)));
         Assert.False(Tools.IsEnumType(typeof(int)));
