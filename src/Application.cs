@@ -16,7 +16,7 @@ namespace RalveLia.Framework
         {
             ProxyBuilder proxyBuilder = new ProxyBuilder(new Uri("http://localhost/TestRawSoapWS/Service1.asmx?wsdl"));
             // Sets the timeout the proxy builder uses to -1.
-            proxyBuilder.Timeout = -1;
+            proxyBuilder.Timeout = Timeout.Infinite;
 
             proxyBuilder.BuildAssembly();
         }
